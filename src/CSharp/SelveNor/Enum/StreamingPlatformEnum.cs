@@ -1,0 +1,10 @@
+namespace SelveNor.Enum
+{
+    public enum StreamingPlatformEnum
+    {
+        Kick,
+        Twitch,
+        YouTube,
+        Facebook,
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelveNor.Enum
+{
+    public enum TeamMemberTypeEnum
+    {
+        Captain,
+        Ringer,
+        Member,
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelveNor.Models.MarvelRivalsStats
+{
+    public enum HeroClass
+    {
+        Vanguard,
+        Duelist,
+        Strategist,
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace SelveNor.Models
+{
+    public enum TagType
+    {
+        Game,
+        Event,
+    }
+}

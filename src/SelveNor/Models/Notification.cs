@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace SelveNor.Models
 {
     public enum NotificationButtonMethodType
-        {
+    {
         POST,
         GET,
         DELETE,
